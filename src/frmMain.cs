@@ -180,8 +180,13 @@ namespace ips_ole_main
 
             lstScriptEvents.Items.Clear();
 
-            // Relies on lstScripts having a selected item. Its name is read again for each server
-            // call below.
+            // SelectedIndexChanged also fires with -1 when Items.Clear() empties lstScripts, so only a
+            // real selection is read. Its name is read again for each server call below.
+            if (lstScripts.SelectedIndex < 0)
+            {
+                return;
+            }
+
             count = ipsenv.GetScriptEventCount(lstScripts.SelectedItem.ToString());
 
             if (count > 0)
@@ -207,7 +212,12 @@ namespace ips_ole_main
             IPS.RScriptEvent eventitem;
 
             // The position in lstScriptEvents equals the server's event index, because the list
-            // was filled in order from 0 to count-1.
+            // was filled in order from 0 to count-1. Either list can be left without a selection.
+            if (lstScripts.SelectedIndex < 0 || lstScriptEvents.SelectedIndex < 0)
+            {
+                return;
+            }
+
             eventitem = ipsenv.GetScriptEventList(lstScripts.SelectedItem.ToString(), lstScriptEvents.SelectedIndex);
 
             lblEventType.Text = eventitem.VarEvent.EventType.ToString();
@@ -215,10 +225,9 @@ namespace ips_ole_main
             switch (eventitem.VarType)
             {
                 case IPS.EVarTypes.vtBoolean:
-                    // EventTrigger is a boxed object, and an unboxing cast must name the exact
-                    // boxed type. That is why the case is picked from the event's VarType. For
-                    // example, an int stored as 5 cannot be unboxed as double.
-                    lblEventTrigger.Text = "" + (bool)eventitem.VarEvent.EventTrigger;
+                    // EventTrigger is a boxed object that need not hold the VarType's own type (Add
+                    // stores an int), so it is converted to that type rather than unboxed.
+                    lblEventTrigger.Text = "" + Convert.ToBoolean(eventitem.VarEvent.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtInteger:
@@ -226,11 +235,11 @@ namespace ips_ole_main
                     break;
 
                 case IPS.EVarTypes.vtFloat:
-                    lblEventTrigger.Text = "" + (double)eventitem.VarEvent.EventTrigger;
+                    lblEventTrigger.Text = "" + Convert.ToDouble(eventitem.VarEvent.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtString:
-                    lblEventTrigger.Text = (string)eventitem.VarEvent.EventTrigger;
+                    lblEventTrigger.Text = Convert.ToString(eventitem.VarEvent.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtArray:
@@ -248,7 +257,12 @@ namespace ips_ole_main
             IPS.RVarEvent eventitem;
 
             // The position in lstVarEvents equals the event index passed to GetVariableEventList,
-            // because the list was filled in that order.
+            // because the list was filled in that order. Either list can be left without a selection.
+            if (lstVariables.SelectedIndex < 0 || lstVarEvents.SelectedIndex < 0)
+            {
+                return;
+            }
+
             eventitem = ipsenv.GetVariableEventList(lstVariables.SelectedItem.ToString(), lstVarEvents.SelectedIndex);
 
             lblEventTypeVar.Text = eventitem.EventType.ToString();
@@ -258,7 +272,7 @@ namespace ips_ole_main
             switch (ipsenv.GetVariableType(lstVariables.SelectedItem.ToString()))
             {
                 case IPS.EVarTypes.vtBoolean:
-                    lblEventTriggerVar.Text = "" + (bool)eventitem.EventTrigger;
+                    lblEventTriggerVar.Text = "" + Convert.ToBoolean(eventitem.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtInteger:
@@ -266,11 +280,11 @@ namespace ips_ole_main
                     break;
 
                 case IPS.EVarTypes.vtFloat:
-                    lblEventTriggerVar.Text = "" + (double)eventitem.EventTrigger;
+                    lblEventTriggerVar.Text = "" + Convert.ToDouble(eventitem.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtString:
-                    lblEventTriggerVar.Text = (string)eventitem.EventTrigger;
+                    lblEventTriggerVar.Text = Convert.ToString(eventitem.EventTrigger);
                     break;
 
                 case IPS.EVarTypes.vtArray:
@@ -286,6 +300,11 @@ namespace ips_ole_main
         private void btnEventDelete_Click(object sender, EventArgs e)
         {
             IPS.RVarEvent eventitem;
+
+            if (lstVariables.SelectedIndex < 0 || lstVarEvents.SelectedIndex < 0)
+            {
+                return;
+            }
 
             eventitem = ipsenv.GetVariableEventList(lstVariables.SelectedItem.ToString(), lstVarEvents.SelectedIndex);
 
@@ -305,6 +324,11 @@ namespace ips_ole_main
             // The trigger is stored as a boxed int.
             eventitem.EventTrigger = 5;
 
+            if (lstVariables.SelectedIndex < 0)
+            {
+                return;
+            }
+
             ipsenv.RegisterVariableEvent(lstVariables.SelectedItem.ToString(), eventitem);
         }
 
@@ -312,9 +336,12 @@ namespace ips_ole_main
         {
             int interval;
 
-            // int.Parse throws a FormatException on text that is not a whole number, and an
-            // OverflowException on values outside the Int32 range.
-            interval = int.Parse(txtInterval.Text);
+            // Text that is not a whole number in the Int32 range, or no selected script, leaves the
+            // interval as it was.
+            if (!int.TryParse(txtInterval.Text, out interval) || lstScripts.SelectedIndex < 0)
+            {
+                return;
+            }
 
             ipsenv.SetScriptTimer(lstScripts.SelectedItem.ToString(), interval);
         }

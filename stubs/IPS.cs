@@ -105,11 +105,7 @@ namespace IPS
 
         public void RegisterVariableEvent(string name, RVarEvent eventitem)
         {
-            Variable variable = variables[name];
-
-            // Stored as the variable's own value type, the type by which the forms unbox it.
-            eventitem.EventTrigger = Convert.ChangeType(eventitem.EventTrigger, variable.Value.GetType());
-            variable.Events.Add(eventitem);
+            variables[name].Events.Add(eventitem);
         }
 
         public void UnregisterVariableEvent(string name, RVarEvent eventitem)

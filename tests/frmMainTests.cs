@@ -135,6 +135,7 @@ namespace ips_ole_main.Tests
         [Fact]
         public void AddEvent_AddsAnEventToTheSelectedVariable()
         {
+            Click("btnEventAdd");
             CreateAndSelect("added", 1);
             Click("btnEventAdd");
             Click("btnEventAdd");
@@ -154,6 +155,7 @@ namespace ips_ole_main.Tests
                 ((ListBox)Find("lstVarEvents")).SelectedIndex = 0;
                 Assert.Equal("vtChanged", Find("lblEventTypeVar").Text);
                 Assert.Equal(triggers[i], Find("lblEventTriggerVar").Text);
+                ((ListBox)Find("lstVarEvents")).SelectedIndex = -1;
             }
         }
 
@@ -165,12 +167,15 @@ namespace ips_ole_main.Tests
             CreateAndSelect("unregistered", 1);
             Click("btnEventAdd");
             Reselect("unregistered");
+            Click("btnEventDelete");
             ((ListBox)Find("lstVarEvents")).SelectedIndex = 0;
             Click("btnEventDelete");
             Reselect("unregistered");
             Assert.Empty(Items("lstVarEvents"));
             Reselect("kept");
             Assert.Equal(new[] { "test" }, Items("lstVarEvents"));
+            ((ListBox)Find("lstVariables")).SelectedIndex = -1;
+            Click("btnEventDelete");
         }
 
         [Fact]
@@ -198,6 +203,7 @@ namespace ips_ole_main.Tests
             Assert.Equal("0", Find("lblScriptInterval").Text);
             Assert.Equal("0", Find("lblScriptLastRun").Text);
             Assert.Equal("myfile.php", Find("lblScriptFilename").Text);
+            ((ListBox)Find("lstScripts")).SelectedIndex = -1;
         }
 
         [Fact]
@@ -209,6 +215,7 @@ namespace ips_ole_main.Tests
             Select("lstScriptEvents", "scripted");
             Assert.Equal("vtChanged", Find("lblEventType").Text);
             Assert.Equal("5", Find("lblEventTrigger").Text);
+            ((ListBox)Find("lstScriptEvents")).SelectedIndex = -1;
         }
 
         [Fact]
@@ -222,11 +229,18 @@ namespace ips_ole_main.Tests
         }
 
         [Fact]
-        public void SetInterval_ThrowsOnTextThatIsNoWholeNumber()
+        public void SetInterval_LeavesTheIntervalOnTextThatIsNoWholeNumberOrWithNoScript()
         {
             SelectScript("test");
+            Type("txtInterval", "12");
+            Click("btnSetInterval");
             Type("txtInterval", "soon");
-            Assert.Throws<FormatException>(() => Click("btnSetInterval"));
+            Click("btnSetInterval");
+            ((ListBox)Find("lstScripts")).SelectedIndex = -1;
+            Type("txtInterval", "40");
+            Click("btnSetInterval");
+            SelectScript("test");
+            Assert.Equal("12", Find("lblScriptInterval").Text);
         }
 
         [Fact]
