@@ -37,13 +37,11 @@ namespace ips_ole_main
 
         private void btnGetVariables_Click(object sender, EventArgs e)
         {
-            Object PVariables;
             string[] Variables;
 
-            PVariables = ipsenv.GetVariables();
             // GetVariables returns a plain object. The cast expects the marshalled result to be a
             // one-dimensional string array.
-            Variables = (string[])PVariables;
+            Variables = (string[])ipsenv.GetVariables();
 
             lstVariables.Items.Clear();
 
@@ -157,11 +155,9 @@ namespace ips_ole_main
 
         private void btnGetScripts_Click(object sender, EventArgs e)
         {
-            Object PScripts;
             string[] Scripts;
 
-            PScripts = ipsenv.GetScriptList();
-            Scripts = (string[])PScripts;
+            Scripts = (string[])ipsenv.GetScriptList();
             
             lstScripts.Items.Clear();
 
