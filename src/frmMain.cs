@@ -200,7 +200,7 @@ namespace ips_ole_main
             ipsenv.GetScriptTimer(lstScripts.SelectedItem.ToString(), ref interval, ref lastrun);
             lblScriptInterval.Text = "" + interval;
             lblScriptLastRun.Text = "" + lastrun;
-            lblScriptFilename.Text = "" + ipsenv.GetScriptFilename(lstScripts.SelectedItem.ToString());
+            lblScriptFilename.Text = ipsenv.GetScriptFilename(lstScripts.SelectedItem.ToString());
         }
 
         private void lstScriptEvents_SelectedIndexChanged(object sender, EventArgs e)
